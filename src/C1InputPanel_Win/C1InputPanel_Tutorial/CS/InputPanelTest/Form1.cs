@@ -111,7 +111,7 @@ namespace InputPanelTest
 			o.AfterMarket = "S";
 			o.Circular3082 = "Circular 3082";
 			o.vlTaxaRef = 0;
-			c1InputPanel1.DataSource = o;
+			operationBindingSource.DataSource = o;
 
 		}
 
