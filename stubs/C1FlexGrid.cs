@@ -1,11 +1,27 @@
 // Stand-in for ComponentOne's C1FlexGrid (C1.Win.C1FlexGrid), which no registry here serves:
-// a Windows Forms DataGridView with the unbound ColumnInfo layout and Rows.DefaultSize that Form1 sets.
+// a Windows Forms DataGridView with the unbound ColumnInfo layout and Rows.DefaultSize that Form1 sets;
+// bound to a list, it shows one column per property of the list's items and one row per item.
 using System.Windows.Forms;
 
 namespace C1.Win.C1FlexGrid
 {
 	public class C1FlexGrid : DataGridView
 	{
+		public C1FlexGrid()
+		{
+			AllowUserToAddRows = false;
+		}
+
+		public new object DataSource
+		{
+			get { return base.DataSource; }
+			set
+			{
+				Columns.Clear();
+				base.DataSource = value;
+			}
+		}
+
 		// "count,fixed,...,default width,Columns:": the fixed column is the row header.
 		public string ColumnInfo
 		{

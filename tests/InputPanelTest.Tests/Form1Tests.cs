@@ -105,5 +105,27 @@ namespace InputPanelTest.Tests
 				Assert.Equal(7d, operation.Quantidade);
 			}
 		}
+
+		[Fact]
+		public void CopyAddsTheOperationAsItStandsToTheGrid()
+		{
+			using (Form1 form = Show())
+			{
+				Button copy = (Button)Find(form, "c1Button1");
+				DataGridView grid = (DataGridView)Find(form, "c1FlexGrid1");
+				copy.PerformClick();
+				Assert.Equal("SistemaOrigem", grid.Columns[0].HeaderText);
+				Assert.Equal(1, grid.Rows.Count);
+				Assert.Equal("Change", grid.Rows[0].Cells["SistemaOrigem"].Value);
+				Assert.Equal("123456", grid.Rows[0].Cells["BoletoOrigem"].Value);
+				Assert.Equal("USD", grid.Rows[0].Cells["MoedaOperacao"].Value);
+
+				Assert.True(Type(form, "txtSistemaOrigem", "Swap"));
+				copy.PerformClick();
+				Assert.Equal(2, grid.Rows.Count);
+				Assert.Equal("Change", grid.Rows[0].Cells["SistemaOrigem"].Value);
+				Assert.Equal("Swap", grid.Rows[1].Cells["SistemaOrigem"].Value);
+			}
+		}
 	}
 }

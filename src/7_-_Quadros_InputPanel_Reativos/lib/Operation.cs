@@ -44,5 +44,10 @@ namespace InputPanelTest
         public String Circular3082 { get; set; }
 
         public Double vlTaxaRef { get; set; }
+
+        public Operation Clone()
+        {
+            return (Operation)MemberwiseClone();
+        }
     }
 }

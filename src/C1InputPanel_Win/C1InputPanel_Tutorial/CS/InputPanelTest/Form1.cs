@@ -75,6 +75,7 @@ namespace InputPanelTest
 		private InputNumericBox numvlTaxaRef;
 		private C1Button c1Button1;
 		private System.ComponentModel.IContainer components = null;
+		private BindingList<Operation> copies = new BindingList<Operation>();
 
 		public Form1()
 		{
@@ -112,7 +113,12 @@ namespace InputPanelTest
 			o.Circular3082 = "Circular 3082";
 			o.vlTaxaRef = 0;
 			operationBindingSource.DataSource = o;
+			c1FlexGrid1.DataSource = copies;
+		}
 
+		private void c1Button1_Click(object sender, System.EventArgs e)
+		{
+			copies.Add(((Operation)operationBindingSource.Current).Clone());
 		}
 
 		/// <summary>
@@ -638,6 +644,7 @@ namespace InputPanelTest
             this.c1Button1.TabIndex = 2;
             this.c1Button1.Text = "Copy";
             this.c1Button1.UseVisualStyleBackColor = true;
+            this.c1Button1.Click += new System.EventHandler(this.c1Button1_Click);
             // 
             // Form1
             // 
